@@ -25,4 +25,26 @@ namespace AxGIIEPADLib
             this.parent.RaiseOnPadData(((object)(this.parent)), e);
         }
     }
+    public class AxGIIEPad : System.Windows.Forms.AxHost
+    {
+        public AxGIIEPad() : base(typeof(GIIEPADLib.GIIEPadClass).GUID.ToString())
+        {
+        }
+        public event System.EventHandler<_DGIIEPadEvents_PadDataEvent> PadData;
+        internal void RaiseOnPadData(object sender, _DGIIEPadEvents_PadDataEvent e)
+        {
+            this.PadData?.Invoke(sender, e);
+        }
+    }
+    public class _DGIIEPadEvents_PadDataEvent
+    {
+        public int abs_x, abs_y, abs_z, dwTimeStamp, dwSequenceNum;
+        public bool fTouch, fTap;
+        public short bmButtonState;
+        public _DGIIEPadEvents_PadDataEvent(int abs_x, int abs_y, int abs_z, bool fTouch, bool fTap, short bmButtonState, int dwTimeStamp, int dwSequenceNum)
+        {
+            this.abs_x = abs_x; this.abs_y = abs_y; this.abs_z = abs_z; this.fTouch = fTouch;
+            this.fTap = fTap; this.bmButtonState = bmButtonState; this.dwTimeStamp = dwTimeStamp; this.dwSequenceNum = dwSequenceNum;
+        }
+    }
 }
