@@ -22,7 +22,7 @@ namespace AxGIIEPADLib
             _DGIIEPadEvents_PadDataEvent e = new _DGIIEPadEvents_PadDataEvent(abs_x, abs_y, abs_z, fTouch, fTap, bmButtonState, dwTimeStamp, dwSequenceNum);
             // Passes the wrapper control as sender, so handlers see the hosting control rather
             // than this sink.
-            this.parent.RaiseOnPadData(((object)(this.parent)), e);
+            this.parent.RaiseOnPadData(this.parent, e);
         }
     }
     public class AxGIIEPad : System.Windows.Forms.AxHost
